@@ -171,6 +171,7 @@ namespace ThresherUltimateCustomerFWU
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackgroundImage = global::ThresherUltimateCustomerFWU.Properties.Resources.Note;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.ClientSize = new System.Drawing.Size(724, 561);
             this.Controls.Add(this.labelHeader);
             this.Controls.Add(this.labelBeforeStart);
             this.Controls.Add(this.labelmale2male);
