@@ -14,7 +14,7 @@ namespace ThresherUltimateCustomerFWU.Tests
     [TestFixture]
     public class FormNoteTests
     {
-        public static readonly string ShippedData = Path.Combine(
+        private static readonly string ShippedData = Path.Combine(
             Path.GetDirectoryName(typeof(FormNoteTests).Assembly.Location), "ProductInfo.resources");
 
         private appContextDevice context;
