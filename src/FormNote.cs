@@ -42,12 +42,15 @@ namespace ThresherUltimateCustomerFWU
 
             richTextBox3freeusbport.ReadOnly = true;
             richTextBox3freeusbport.Text = ResourceStr.usbports3;
-            // The resource text must contain "3 free USB ports " exactly, with the trailing space;
-            // otherwise IndexOf gives -1 and Select throws.
-            richTextBox3freeusbport.Select(ResourceStr.usbports3.IndexOf("3 free USB ports "), "3 free USB ports ".Length);
-            // Bolds only the current selection, keeping the box's own font and size and adding
-            // Bold to its style.
-            richTextBox3freeusbport.SelectionFont = new Font(richTextBox3freeusbport.Font, richTextBox3freeusbport.Font.Style | FontStyle.Bold);
+            // "3 free USB ports ", with the trailing space, is bolded only where the resource text
+            // holds it; a translation that lacks it is shown plain.
+            if (ResourceStr.usbports3.IndexOf("3 free USB ports ") >= 0)
+            {
+                richTextBox3freeusbport.Select(ResourceStr.usbports3.IndexOf("3 free USB ports "), "3 free USB ports ".Length);
+                // Bolds only the current selection, keeping the box's own font and size and adding
+                // Bold to its style.
+                richTextBox3freeusbport.SelectionFont = new Font(richTextBox3freeusbport.Font, richTextBox3freeusbport.Font.Style | FontStyle.Bold);
+            }
         }
 
         private void buttonCancel_Click(object sender, EventArgs e)

@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Resources;
 using System.Windows.Forms;
 using CustomerFirmwareUpdater;
 using NUnit.Framework;
@@ -74,6 +76,39 @@ namespace ThresherUltimateCustomerFWU.Tests
             {
                 updater.Show();
                 Assert.AreEqual("Ixtelin NARI ULTIMATE Firmware Updater", updater.Text);
+            }
+        }
+
+        /// <summary>The page's strings as a translation that has no "3 free USB ports " gives them.</summary>
+        private class Translated : ResourceManager
+        {
+            public const string UsbPorts = "3 ports USB libres et un connecteur mâle-mâle";
+
+            public Translated() : base("ThresherUltimateCustomerFWU.ResourceStr", typeof(FormNote).Assembly) { }
+
+            public override string GetString(string name, CultureInfo culture)
+            {
+                return name == "usbports3" ? UsbPorts : base.GetString(name, culture);
+            }
+        }
+
+        [Test]
+        public void ATranslationWithoutTheEnglishPhraseStillShowsThePage()
+        {
+            FieldInfo strings = typeof(FormNote).Assembly.GetType("ThresherUltimateCustomerFWU.ResourceStr").GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static);
+            object english = strings.GetValue(null);
+            strings.SetValue(null, new Translated());
+            try
+            {
+                using (FormNote translated = new FormNote())
+                {
+                    translated.Show();
+                    Assert.AreEqual(Translated.UsbPorts, translated.Controls["richTextBox3freeusbport"].Text);
+                }
+            }
+            finally
+            {
+                strings.SetValue(null, english);
             }
         }
 
