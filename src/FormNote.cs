@@ -44,9 +44,10 @@ namespace ThresherUltimateCustomerFWU
             richTextBox3freeusbport.Text = ResourceStr.usbports3;
             // "3 free USB ports ", with the trailing space, is bolded only where the resource text
             // holds it; a translation that lacks it is shown plain.
-            if (ResourceStr.usbports3.IndexOf("3 free USB ports ") >= 0)
+            int boldStart = ResourceStr.usbports3.IndexOf("3 free USB ports ");
+            if (boldStart >= 0)
             {
-                richTextBox3freeusbport.Select(ResourceStr.usbports3.IndexOf("3 free USB ports "), "3 free USB ports ".Length);
+                richTextBox3freeusbport.Select(boldStart, "3 free USB ports ".Length);
                 // Bolds only the current selection, keeping the box's own font and size and adding
                 // Bold to its style.
                 richTextBox3freeusbport.SelectionFont = new Font(richTextBox3freeusbport.Font, richTextBox3freeusbport.Font.Style | FontStyle.Bold);
