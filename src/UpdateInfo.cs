@@ -23,13 +23,13 @@ namespace ThresherUltimateCustomerFWU
         private UInt16 cxtargetfwver;
         private int ifwtype;
         private UInt16 actheadsetfwver;
-        private UInt16 stractdonglefwver;
+        private UInt16 actdonglefwver;
         private bool bupdatecx;
         private bool bupdateav;
-        private bool idonglesamever;
-        private bool iheadsetsamever;
-        private UInt16 stractcxfwver;
-        private bool icxchipsamever;
+        private bool bdonglesamever;
+        private bool bheadsetsamever;
+        private UInt16 actcxfwver;
+        private bool bcxchipsamever;
 
         public string HeadsetVID
         {
@@ -98,8 +98,8 @@ namespace ThresherUltimateCustomerFWU
         }
         public UInt16 ActDongleVer
         {
-            get { return stractdonglefwver; }
-            set { stractdonglefwver = value; }
+            get { return actdonglefwver; }
+            set { actdonglefwver = value; }
         }
         public bool UpdateCX
         {
@@ -113,23 +113,23 @@ namespace ThresherUltimateCustomerFWU
         }
         public bool DongleVerSame
         {
-            get { return idonglesamever; }
-            set { idonglesamever = value; }
+            get { return bdonglesamever; }
+            set { bdonglesamever = value; }
         }
         public bool HeadsetVerSame
         {
-            get { return iheadsetsamever; }
-            set { iheadsetsamever = value; }
+            get { return bheadsetsamever; }
+            set { bheadsetsamever = value; }
         }
         public UInt16 ActCXVer
         {
-            get { return stractcxfwver; }
-            set { stractcxfwver = value; }
+            get { return actcxfwver; }
+            set { actcxfwver = value; }
         }
         public bool DongleCXVerSame
         {
-            get { return icxchipsamever; }
-            set { icxchipsamever = value; }
+            get { return bcxchipsamever; }
+            set { bcxchipsamever = value; }
         }
 
         private UInt16 uDataPacketSize = 8;
